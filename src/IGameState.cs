@@ -1,0 +1,5 @@
+public interface IGameState
+{
+	void OnEnter();
+	void OnExit();
+}
